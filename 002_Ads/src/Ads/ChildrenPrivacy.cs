@@ -1,0 +1,8 @@
+namespace Ads
+{
+    public enum ChildrenPrivacy
+    {
+        NotChildDirected,
+        ChildDirected,
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ads
+{
+    public interface IInterstitial : IAd
+    {
+    }
+}
