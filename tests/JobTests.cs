@@ -176,15 +176,17 @@ namespace Tests
             Play("tap Story", "tap Open");
             Assert.Contains("| ChapterText: - Hello, young man. I was waiting for you.", Screen);
 
-            Play("tap RightArrow", "swipe left", "tap RightArrow");
+            Play("tap RightArrow", "tap RightArrow");
             Assert.Contains("RightArrow cannot be tapped now", Output);
             Assert.Contains("| ChapterText:    The shinobi flung the package", Screen);
             Play("tap Back");
             Assert.DoesNotContain("Back", Listed("buttons"));
             Assert.Contains("| ChapterNumber: (2/20)", Screen);
 
-            Play("tap Open", "swipe right");
-            Assert.Contains("| ChapterTitle: #Chapter 1", Screen);
+            Play("tap Open", "swipe left");
+            Assert.Contains("| ChapterText:    The shinobi flung the package", Screen);
+            Play("swipe right");
+            Assert.Contains("| ChapterText: - Hello, young man.", Screen);
             Play("tap Close");
             Assert.DoesNotContain("Open", Listed("buttons"));
             Assert.DoesNotContain("Close", Listed("buttons"));
@@ -236,22 +238,25 @@ namespace Tests
         [Fact]
         public void AudioMovesThroughThePlaylistPlaysEffectsWithSoundOnAndMutes()
         {
+            PrefsManager.SetSoundOff();
             Launch();
             Assert.Equal(1, Count("Playing: music 2"));
             Play("wait 60");
             Assert.Equal(1, Count("Playing: music 1"));
 
             Play("tap Facebook");
-            Assert.Equal(1, Count("Sound: button"));
+            Assert.Equal(0, Count("Sound: button"));
             Play("tap Sound", "tap Facebook");
-            Assert.Equal(2, Count("Sound: button"));
+            Assert.Equal(1, Count("Sound: button"));
 
             var audio = AudioManager.Instance;
             audio.MuteAudio();
-            Assert.False(audio.MusicSource.isPlaying);
-            audio.RevertAudio();
-            Assert.True(audio.MusicSource.isPlaying);
             Assert.False(audio.SoundSource.isPlaying);
+            Assert.False(audio.MusicSource.isPlaying);
+            Play("tap Music");
+            audio.RevertAudio();
+            Assert.True(audio.SoundSource.isPlaying);
+            Assert.False(audio.MusicSource.isPlaying);
         }
 
         [Fact]
