@@ -28,7 +28,7 @@ namespace DG.Tweening
     {
         public static void Init()
         {
-            TweenUpdater.Current.GetType();
+            _ = TweenUpdater.Current;
         }
 
         /// <summary>
