@@ -68,11 +68,6 @@ namespace Tests
             return Output.Split(Environment.NewLine).Count(l => l == line);
         }
 
-        protected void ClearOutput()
-        {
-            _output.GetStringBuilder().Clear();
-        }
-
         public void Dispose()
         {
             Console.SetOut(_console);

@@ -3,42 +3,35 @@
 // loads later; a load fails while the device is offline.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using UnityEngine;
 
 namespace GoogleMobileAds.Api
 {
+    /// <summary>
+    /// What a request asks for makes no difference to an ad that shows nothing.
+    /// </summary>
     public class AdRequest
     {
-        private readonly List<string> _keywords = new List<string>();
-        private readonly List<string> _testDevices = new List<string>();
-        private bool _childDirected;
-
         public class Builder
         {
-            private readonly AdRequest _request = new AdRequest();
-
             public Builder AddKeyword(string keyword)
             {
-                _request._keywords.Add(keyword);
                 return this;
             }
 
             public Builder TagForChildDirectedTreatment(bool tagForChildDirectedTreatment)
             {
-                _request._childDirected = tagForChildDirectedTreatment;
                 return this;
             }
 
             public Builder AddTestDevice(string deviceId)
             {
-                _request._testDevices.Add(deviceId);
                 return this;
             }
 
             public AdRequest Build()
             {
-                return _request;
+                return new AdRequest();
             }
         }
     }
