@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Linq;
-using Controllers;
 using ExUnity;
 using Player;
 using UnityEngine;
