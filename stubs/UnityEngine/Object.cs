@@ -100,8 +100,6 @@ namespace UnityEngine
             Engine.objects.Add(this);
         }
 
-        public GameObject gameObject { get { return this; } }
-
         public bool activeSelf { get { return _active; } }
 
         public bool activeInHierarchy
