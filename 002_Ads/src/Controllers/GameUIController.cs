@@ -298,16 +298,15 @@ namespace Controllers
 			for (var storyId = 0; storyId < Constant.StoriesUnlockingAt.Length; storyId++)
 			{
 				var requiredLevel = Constant.StoriesUnlockingAt[storyId];
-				// Only an exact match unlocks, so a story fires on reaching its level, not on
-				// passing it later.
-				if (requiredLevel != levelUnlocked) continue;
+				// A story reached or passed (a skip raises the level with no check) unlocks once;
+				// each check unlocks the first such story still locked.
+				if (requiredLevel > levelUnlocked) continue;
 				if (!PrefsManager.IsStoryUnlocked(storyId))
 				{
 					unlockedStory = true;
 					PrefsManager.SetStoryUnlocked(storyId, true);
+					break;
 				}
-
-				break;
 			}
 
 			if (unlockedStory)
