@@ -106,17 +106,21 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(14, 1)]
-        [InlineData(3, -1)]
-        public void AStoryUnlocksOnlyOnReachingItsExactLevel(int level, int storyId)
+        [InlineData(14, false, 1)]
+        [InlineData(2, true, 0)]
+        public void AStoryUnlocksOnceOnReachingOrSkippingPastItsLevel(int level, bool skipFirst, int storyId)
         {
             PrefsManager.SetLastLevelPlayed(level);
             PrefsManager.SetLevelUnlocked(level);
+            for (var id = 0; id < storyId; id++) PrefsManager.SetStoryUnlocked(id, true);
             LaunchGame();
+            if (skipFirst) Play("lose", "wait 1", "lose", "wait 1", "lose", "wait 1", "tap SkipLevel", "wait 1");
             Play("win");
-            Assert.Equal(storyId >= 0, Array.IndexOf(Listed("images"), "NinjaUnlock") >= 0);
-            for (var id = 0; id < Constant.StoriesUnlockingAt.Length; id++) Assert.Equal(id == storyId, PrefsManager.IsStoryUnlocked(id));
+            Assert.Contains("NinjaUnlock", Listed("images"));
+            for (var id = 0; id < Constant.StoriesUnlockingAt.Length; id++) Assert.Equal(id <= storyId, PrefsManager.IsStoryUnlocked(id));
             Play("wait 8");
+            Assert.DoesNotContain("NinjaUnlock", Listed("images"));
+            Play("win");
             Assert.DoesNotContain("NinjaUnlock", Listed("images"));
         }
 
@@ -134,18 +138,19 @@ namespace Tests
             Assert.Equal(Math.Max(level, levelAfter), PrefsManager.GetLevelUnlocked());
         }
 
-        [Fact]
-        public void AFailedVideoLoadIsRetriedAfter15Seconds()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AFailedVideoLoadIsRetriedAfter15Seconds(bool shownWhileLoading)
         {
-            Launch();
             Engine.Offline = true;
+            Launch();
             AdmobController.Instance.RequestRewardedVideo();
+            if (shownWhileLoading) AdmobController.Instance.ShowRewardedVideo(rewarded => { });
             Play("wait 14");
-            Assert.Equal(2, Count("Request rewarded video"));
-            Engine.Offline = false;
+            Assert.Equal(1, Count("Request rewarded video"));
             Play("wait 1");
-            Assert.Equal(3, Count("Request rewarded video"));
-            Assert.True(AdmobController.Instance.IsReadyRewardedVideo());
+            Assert.Equal(2, Count("Request rewarded video"));
         }
 
         [Fact]

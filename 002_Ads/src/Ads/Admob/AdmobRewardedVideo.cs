@@ -53,7 +53,9 @@ namespace Ads.Admob
             }
             else
             {
-                // Reports failure immediately when no ad is loaded.
+                // Reports failure immediately when no ad is loaded; a load still running keeps its
+                // retry on failure.
+                RewardBasedVideoAd.Instance.OnAdFailedToLoad += OnAdFailedToLoad;
                 completion(false);
             }
         }
