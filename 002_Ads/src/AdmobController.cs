@@ -68,10 +68,12 @@ public class AdmobController : SingletonUnity<AdmobController>, IController
 
             if (www.error != null)
             {
+                www.Dispose();
                 continue;
             }
             else
             {
+                www.Dispose();
                 yield return new WaitForSeconds(0.1f); 
 
                 if (Application.internetReachability == NetworkReachability.NotReachable)

@@ -54,6 +54,9 @@ public class AudioManager : SingletonUnity<AudioManager>
         MusicSource.volume = 1f;
         MusicSource.Play();
         PrefsManager.SetMusicOn();
+        // A track set while music was off scheduled no next one, so the playlist goes on from here.
+        if (MusicSource.clip != null && !IsInvoking("PlayNextTrack"))
+            Invoke("PlayNextTrack", MusicSource.clip.length);
     }
 
     public void TurnOffMusic()
@@ -86,7 +89,7 @@ public class AudioManager : SingletonUnity<AudioManager>
          
         MusicSource.Play();
         // Schedules the next track after this clip's length; when music is off nothing is
-        // scheduled and the playlist stops advancing.
+        // scheduled until TurnOnMusic.
         Invoke("PlayNextTrack", MusicSource.clip.length);
     }
 

@@ -173,6 +173,13 @@ namespace GoogleMobileAds.Api
                 OnAdClosed?.Invoke(this, EventArgs.Empty);
             });
         }
+
+        public void Destroy()
+        {
+            _loaded = false;
+            OnAdOpening = null;
+            OnAdClosed = null;
+        }
     }
 
     public class RewardBasedVideoAd

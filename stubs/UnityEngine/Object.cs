@@ -184,6 +184,11 @@ namespace UnityEngine
         {
             Engine.invokes.Add(new Engine.Invocation { owner = this, method = methodName, time = Time.time + time });
         }
+
+        public bool IsInvoking(string methodName)
+        {
+            return Engine.invokes.Exists(i => i.owner == this && i.method == methodName);
+        }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]

@@ -89,7 +89,7 @@ namespace UnityEngine
     /// <summary>
     /// The device's network: no request is sent; done on the next frame, with an error while offline.
     /// </summary>
-    public class WWW
+    public class WWW : IDisposable
     {
         private readonly int _frame = Engine.frameCount;
         private readonly bool _offline = Engine.Offline;
@@ -101,6 +101,10 @@ namespace UnityEngine
         public bool isDone { get { return Engine.frameCount > _frame; } }
 
         public string error { get { return isDone && _offline ? "Cannot resolve destination host" : null; } }
+
+        public void Dispose()
+        {
+        }
     }
 
     public static class Debug

@@ -18,7 +18,9 @@ namespace Ads.Admob
 
             if (!string.IsNullOrEmpty(controller.Config.InterstitialId))
             {
-                // A fresh ad object per request, since a shown interstitial is not reused.
+                // A fresh ad object per request, since a shown interstitial is not reused; the old
+                // one is destroyed to release its native resources.
+                if (_interstitialAd != null) _interstitialAd.Destroy();
                 _interstitialAd = new InterstitialAd(AdmobController.Instance.Config.InterstitialId);
 
                 // Removing before adding keeps each handler attached once.
