@@ -1,5 +1,4 @@
 using DG.Tweening;
-using ExUnity;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -35,7 +34,7 @@ namespace Controllers
 
         public void Close()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             var transform = GetComponent<CanvasGroup>();
             transform.alpha = 1f;
             // timeScale is restored only after the fade ends, so the game stays paused while the
@@ -49,26 +48,26 @@ namespace Controllers
 
         public void Facebook()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             Application.OpenURL("https://www.facebook.com/syvitixt/");
         }
 
         public void Sound()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             // The toggle reads the stored flag instead of the icon state, so a stale icon cannot
             // make it flip the wrong way.
             var isOn = PrefsManager.IsSoundOn();
             if (isOn)
             {
-                SingletonUnity<AudioManager>.Instance.TurnOffSound();
-                SingletonUnity<AudioManager>.Instance.SoundSource.Stop();
+                AudioManager.Instance.TurnOffSound();
+                AudioManager.Instance.SoundSource.Stop();
                 isOn = false;
             }
             else
             {
-                SingletonUnity<AudioManager>.Instance.TurnOnSound();
-                SingletonUnity<AudioManager>.Instance.SoundSource.Play();
+                AudioManager.Instance.TurnOnSound();
+                AudioManager.Instance.SoundSource.Play();
                 isOn = true;
             }
 
@@ -80,16 +79,16 @@ namespace Controllers
 
         public void Music()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             var isOn = PrefsManager.IsMusicOn();
             if (isOn)
             {
-                SingletonUnity<AudioManager>.Instance.TurnOffMusic();
+                AudioManager.Instance.TurnOffMusic();
                 isOn = false;
             }
             else
             {
-                SingletonUnity<AudioManager>.Instance.TurnOnMusic();
+                AudioManager.Instance.TurnOnMusic();
                 isOn = true;
             }
 
@@ -100,25 +99,25 @@ namespace Controllers
 
         public void Website()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             Application.OpenURL("http://syvitix.com/");
         }
 
         public void Achievements()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             LeaderboardManager.ShowAchievementsUi();
         }
 
         public void Leaderboard()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             LeaderboardManager.ShowLeaderboardUi();
         }
 
         public void Story()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             // The prefab is spawned as "StorySelection(Clone)", the name the Escape handler looks
             // up.
             Instantiate(Resources.Load("StorySelection"));
@@ -126,7 +125,7 @@ namespace Controllers
 
         public void NoAds()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             GameManager.GetComponent<Purchaser>().BuyNoAds();
         }
     }

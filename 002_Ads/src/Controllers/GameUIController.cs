@@ -42,8 +42,8 @@ namespace Controllers
 			// singleton's, have run.
 			yield return new WaitForSeconds(0.1f);
 			PlayLevel(PrefsManager.GetLastLevelPlayed());
-			if (!PrefsManager.IsSoundOn()) SingletonUnity<AudioManager>.Instance.SoundSource.Stop();
-			if (!PrefsManager.IsMusicOn()) SingletonUnity<AudioManager>.Instance.MusicSource.Stop();
+			if (!PrefsManager.IsSoundOn()) AudioManager.Instance.SoundSource.Stop();
+			if (!PrefsManager.IsMusicOn()) AudioManager.Instance.MusicSource.Stop();
 			HideSkipLevel();
 			HideStoryUnlock();
 			// Starts the interstitial timer at scene start, so the first ad after level 8 waits
@@ -91,26 +91,26 @@ namespace Controllers
 
 		public void Back()
 		{
-			SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+			AudioManager.Instance.PlayButtonSound();
 			SceneManager.LoadScene(0);
 		}
 
 		public void Menu()
 		{
-			SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+			AudioManager.Instance.PlayButtonSound();
 			GameMenu.gameObject.SetActive(true);
 		}
 
 		public void SkipLevel()
 		{
-			SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+			AudioManager.Instance.PlayButtonSound();
 			HideSkipLevel();
 			ShowRewardedVideo();
 		}
 
 		public void FastSkipForward()
 		{
-			SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+			AudioManager.Instance.PlayButtonSound();
 			// Clamped to 1..1200, so from level 1190 forward lands on 1200 and from 10 backward
 			// lands on 1.
 			PlayLevel(Mathf.Clamp(PrefsManager.GetLastLevelPlayed() + 25, 1, 1200));
@@ -118,7 +118,7 @@ namespace Controllers
 
 		public void FastSkipBackward()
 		{
-			SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+			AudioManager.Instance.PlayButtonSound();
 			PlayLevel(Mathf.Clamp(PrefsManager.GetLastLevelPlayed() - 25, 1, 1200));
 		}
 
@@ -164,7 +164,7 @@ namespace Controllers
 		private void ShowSkipLevel()
 		{
 			if (SkipLevelBackground.gameObject.activeInHierarchy) return;
-			var admob = SingletonUnity<AdmobController>.Instance;
+			var admob = AdmobController.Instance;
 			if (!admob.IsReadyRewardedVideo()) return;
 			// The skip offer needs at least 3 failures in the current level and a loaded rewarded
 			// video.
@@ -257,7 +257,7 @@ namespace Controllers
 			// The timestamp is updated even when no interstitial is ready, so an unready ad still
 			// restarts the wait.
 			PrefsManager.SetLastAdTime(time);
-			var admob = SingletonUnity<AdmobController>.Instance;
+			var admob = AdmobController.Instance;
 			if (!admob.IsReadyInterstitial()) return;
 			admob.ShowInterstitial();
 		}
@@ -268,13 +268,13 @@ namespace Controllers
 			// carry over.
 			GameManager.success = false;
 			GameManager.isGameOver = false;
-			var admob = SingletonUnity<AdmobController>.Instance;
+			var admob = AdmobController.Instance;
 			if (admob.IsReadyRewardedVideo())
 			{
 				admob.ShowRewardedVideo(success =>
 				{
 					if (success)
-						SingletonUnity<UnityMainThreadDispatcher>.Instance.Enqueue(() => SuccessRewarded());
+						UnityMainThreadDispatcher.Instance.Enqueue(() => SuccessRewarded());
 				});
 			}
 		}

@@ -25,7 +25,7 @@ namespace Controllers
 
         private void Start()
         {
-            var audioManager = SingletonUnity<AudioManager>.Instance;
+            var audioManager = AudioManager.Instance;
             var isSoundOn = PrefsManager.IsSoundOn();
             if (isSoundOn)
                 audioManager.SoundSource.Play();
@@ -46,7 +46,7 @@ namespace Controllers
             MusicButton.transform.GetChild(0).gameObject.SetActive(isMusicOn);
             MusicButton.transform.GetChild(1).gameObject.SetActive(!isMusicOn);
 
-            var language = Singleton<LanguageManager>.Instance;
+            var language = LanguageManager.Instance;
 
             // English is the fallback when the system language has no added pack.
             language.DefaultLanguage = SystemLanguage.English;
@@ -57,7 +57,7 @@ namespace Controllers
 
             // Language selection is queued to the main-thread dispatcher, so it runs after the
             // packs above are added.
-            SingletonUnity<UnityMainThreadDispatcher>.Instance.Enqueue(() => { Singleton<LanguageManager>.Instance.SetCurrentLanguage(LanguageManager.SystemLanguage, true, true); });
+            UnityMainThreadDispatcher.Instance.Enqueue(() => { LanguageManager.Instance.SetCurrentLanguage(LanguageManager.SystemLanguage, true, true); });
         }
 
         private void Update()
@@ -85,43 +85,43 @@ namespace Controllers
 
         public void Play()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             // Scene 1 is the game scene; the game's Back loads scene 0.
             SceneManager.LoadScene(1);
         }
 
         public void Story()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             Instantiate(Resources.Load("StorySelection"));
         }
 
         public void OpenAchievements()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             LeaderboardManager.ShowAchievementsUi();
         }
 
         public void Facebook()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             Application.OpenURL("https://www.facebook.com/syvitixt/");
         }
 
         public void Sound()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             var isOn = PrefsManager.IsSoundOn();
             if (isOn)
             {
-                SingletonUnity<AudioManager>.Instance.TurnOffSound();
-                SingletonUnity<AudioManager>.Instance.SoundSource.Stop();
+                AudioManager.Instance.TurnOffSound();
+                AudioManager.Instance.SoundSource.Stop();
                 isOn = false;
             }
             else
             {
-                SingletonUnity<AudioManager>.Instance.TurnOnSound();
-                SingletonUnity<AudioManager>.Instance.SoundSource.Play();
+                AudioManager.Instance.TurnOnSound();
+                AudioManager.Instance.SoundSource.Play();
                 isOn = true;
             }
 
@@ -132,16 +132,16 @@ namespace Controllers
 
         public void Music()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             var isOn = PrefsManager.IsMusicOn();
             if (isOn)
             {
-                SingletonUnity<AudioManager>.Instance.TurnOffMusic();
+                AudioManager.Instance.TurnOffMusic();
                 isOn = false;
             }
             else
             {
-                SingletonUnity<AudioManager>.Instance.TurnOnMusic();
+                AudioManager.Instance.TurnOnMusic();
                 isOn = true;
             }
 
@@ -152,7 +152,7 @@ namespace Controllers
 
         public void OpenLeaderboard()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             LeaderboardManager.ShowLeaderboardUi();
         }
     }

@@ -1,5 +1,4 @@
 using DG.Tweening;
-using ExUnity;
 using UnityEngine;
 
 namespace UIControllers
@@ -17,7 +16,7 @@ namespace UIControllers
 
         public void Close()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             // Dismissal resets the counter, so the prompt returns after another 11 levels.
             PrefsManager.SetRateUsCounter(0);
             Destroy();
@@ -25,7 +24,7 @@ namespace UIControllers
 
         public void Rate()
         {
-            SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+            AudioManager.Instance.PlayButtonSound();
             Application.OpenURL("https://play.google.com/store/apps/details?id=com.ninja.hero.story.funny.game");
             // -1 permanently disables the prompt after the store page is opened.
             PrefsManager.SetRateUsCounter(-1);

@@ -1,5 +1,4 @@
 using DG.Tweening;
-using ExUnity;
 using Lean.Touch;
 using UnityEngine;
 using UnityEngine.UI;
@@ -55,7 +54,7 @@ namespace UIControllers
 
 		public void Close()
 		{
-			SingletonUnity<AudioManager>.Instance.PlayButtonSound();
+			AudioManager.Instance.PlayButtonSound();
 			var transform = GetComponent<CanvasGroup>();
 			transform.alpha = 1f;
 			transform.DOFade(0f, 0.5f).SetUpdate(true).OnComplete(() => { Destroy(gameObject); });
