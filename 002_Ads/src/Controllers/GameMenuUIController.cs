@@ -27,19 +27,19 @@ namespace Controllers
             var isMusicOn = PrefsManager.IsMusicOn();
             MusicButton.transform.GetChild(0).gameObject.SetActive(isMusicOn);
             MusicButton.transform.GetChild(1).gameObject.SetActive(!isMusicOn);
-            var transform = GetComponent<CanvasGroup>();
-            transform.alpha = 0f;
-            transform.DOFade(1f, 1f).SetUpdate(true);
+            var canvasGroup = GetComponent<CanvasGroup>();
+            canvasGroup.alpha = 0f;
+            canvasGroup.DOFade(1f, 1f).SetUpdate(true);
         }
 
         public void Close()
         {
             AudioManager.Instance.PlayButtonSound();
-            var transform = GetComponent<CanvasGroup>();
-            transform.alpha = 1f;
+            var canvasGroup = GetComponent<CanvasGroup>();
+            canvasGroup.alpha = 1f;
             // timeScale is restored only after the fade ends, so the game stays paused while the
             // menu fades out.
-            transform.DOFade(0f, 0.5f).SetUpdate(true).OnComplete(() =>
+            canvasGroup.DOFade(0f, 0.5f).SetUpdate(true).OnComplete(() =>
             {
                 Time.timeScale = 1;
                 gameObject.SetActive(false);

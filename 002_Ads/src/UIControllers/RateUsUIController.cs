@@ -9,9 +9,9 @@ namespace UIControllers
         {
             // Pauses the game; the fades use unscaled time so they still play.
             Time.timeScale = 0;
-            var transform = GetComponent<CanvasGroup>();
-            transform.alpha = 0f;
-            transform.DOFade(1f, 1f).SetUpdate(true);
+            var canvasGroup = GetComponent<CanvasGroup>();
+            canvasGroup.alpha = 0f;
+            canvasGroup.DOFade(1f, 1f).SetUpdate(true);
         }
 
         public void Close()
@@ -33,9 +33,9 @@ namespace UIControllers
 
         private void Destroy()
         {
-            var transform = GetComponent<CanvasGroup>();
-            transform.alpha = 1f;
-            transform.DOFade(0f, 0.5f).SetUpdate(true).OnComplete(() =>
+            var canvasGroup = GetComponent<CanvasGroup>();
+            canvasGroup.alpha = 1f;
+            canvasGroup.DOFade(0f, 0.5f).SetUpdate(true).OnComplete(() =>
             {
                 // Time resumes only after the fade, right before the prompt is destroyed.
                 Time.timeScale = 1;

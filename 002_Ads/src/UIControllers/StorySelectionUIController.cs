@@ -31,9 +31,9 @@ namespace UIControllers
 		private void Start()
 		{
 			UpdateUi();
-			var transform = GetComponent<CanvasGroup>();
-			transform.alpha = 0f;
-			transform.DOFade(1f, 1f).SetUpdate(true);
+			var canvasGroup = GetComponent<CanvasGroup>();
+			canvasGroup.alpha = 0f;
+			canvasGroup.DOFade(1f, 1f).SetUpdate(true);
 		}
 
 		protected override void OnFingerSwipe(LeanFinger finger)
@@ -55,9 +55,9 @@ namespace UIControllers
 		public void Close()
 		{
 			AudioManager.Instance.PlayButtonSound();
-			var transform = GetComponent<CanvasGroup>();
-			transform.alpha = 1f;
-			transform.DOFade(0f, 0.5f).SetUpdate(true).OnComplete(() => { Destroy(gameObject); });
+			var canvasGroup = GetComponent<CanvasGroup>();
+			canvasGroup.alpha = 1f;
+			canvasGroup.DOFade(0f, 0.5f).SetUpdate(true).OnComplete(() => { Destroy(gameObject); });
 		}
 
 		public void LeftArrow()
