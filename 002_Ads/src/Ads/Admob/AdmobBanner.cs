@@ -28,8 +28,8 @@ namespace Ads.Admob
                 _bannerView = new BannerView(controller.Config.BannerId, AdmobConfig.BannerSize, AdmobConfig.BannerPosition);
 
                 // Removing first keeps the handler from being attached twice to the same view.
-                _bannerView.OnAdLoaded -= OnOnAdLoaded;
-                _bannerView.OnAdLoaded += OnOnAdLoaded;
+                _bannerView.OnAdLoaded -= OnAdLoaded;
+                _bannerView.OnAdLoaded += OnAdLoaded;
 
                 _bannerView.LoadAd(controller.CreateAdRequest());
 
@@ -43,7 +43,7 @@ namespace Ads.Admob
             }
         }
 
-        private void OnOnAdLoaded(object sender, System.EventArgs eventArgs)
+        private void OnAdLoaded(object sender, System.EventArgs eventArgs)
         {
             // Loads not preceded by a Show stay hidden.
             if (!_showRequested)
@@ -60,7 +60,7 @@ namespace Ads.Admob
         {
             Debug.Log("Trying to show banner");
 
-            // No view yet: request one and let OnOnAdLoaded show it when ready.
+            // No view yet: request one and let OnAdLoaded show it when ready.
             if (_bannerView == null)
             {
                 _showRequested = true;

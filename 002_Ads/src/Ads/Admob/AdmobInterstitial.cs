@@ -24,11 +24,11 @@ namespace Ads.Admob
                 _interstitialAd = new InterstitialAd(AdmobController.Instance.Config.InterstitialId);
 
                 // Removing before adding keeps each handler attached once.
-                _interstitialAd.OnAdOpening -= InterstitialAdOnOnAdOpening;
-                _interstitialAd.OnAdOpening += InterstitialAdOnOnAdOpening;
+                _interstitialAd.OnAdOpening -= OnAdOpening;
+                _interstitialAd.OnAdOpening += OnAdOpening;
 
-                _interstitialAd.OnAdClosed -= InterstitialAdOnOnAdClosed;
-                _interstitialAd.OnAdClosed += InterstitialAdOnOnAdClosed;
+                _interstitialAd.OnAdClosed -= OnAdClosed;
+                _interstitialAd.OnAdClosed += OnAdClosed;
 
                 _interstitialAd.LoadAd(controller.CreateAdRequest());
             }
@@ -69,7 +69,7 @@ namespace Ads.Admob
             }
         }
 
-        private void InterstitialAdOnOnAdOpening(object sender, System.EventArgs e)
+        private void OnAdOpening(object sender, System.EventArgs e)
         {
 
         }
@@ -78,7 +78,7 @@ namespace Ads.Admob
         /// After the player closes the ad, loads the next one about one second later if config
         /// allows.
         /// </summary>
-        private void InterstitialAdOnOnAdClosed(object sender, System.EventArgs eventArgs)
+        private void OnAdClosed(object sender, System.EventArgs eventArgs)
         {
             var controller = AdmobController.Instance;
 
