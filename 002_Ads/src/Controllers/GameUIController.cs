@@ -158,7 +158,7 @@ namespace Controllers
 
 		private void UpdateLevelText(int currentLevel)
 		{
-			LevelText.text = $"LEVEL {currentLevel} / {1200}";
+			LevelText.text = $"LEVEL {currentLevel} / 1200";
 		}
 
 		private void ShowSkipLevel()
@@ -181,10 +181,10 @@ namespace Controllers
 				var time = PrefsManager.GetSkipLevelTime();
 				if (time != 0)
 				{
-					var hourToSkip8 = TimeSpan.FromSeconds(now - time);
+					var sinceFirstSkip = TimeSpan.FromSeconds(now - time);
 					// After 8 hours from the first skip the counter resets; inside that window at
 					// most 10 skips are offered.
-					if (hourToSkip8.TotalHours >= 8)
+					if (sinceFirstSkip.TotalHours >= 8)
 					{
 						PrefsManager.SetSkipLevelCount(0);
 						PrefsManager.SetSkipLevelTime(0);
