@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The rules that the jobs rest on, related cases grouped.
+    /// The rules that the game rests on, related cases grouped.
     /// </summary>
     public class RuleTests : GameTest
     {

@@ -8,9 +8,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// One short test for each job of the game.
+    /// One short test for each thing the game does.
     /// </summary>
-    public class JobTests : GameTest
+    public class FeatureTests : GameTest
     {
         [Fact]
         public void StartScreenTogglesSoundAndMusicOpensLinksAndEscapeClosesThenQuits()
